@@ -1,8 +1,10 @@
+using System;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using GearGenerator.Properties;
 using Xunit;
 
@@ -10,9 +12,9 @@ namespace GearGenerator.Tests {
     public class ResourcesTests {
         private static void AssertWave(Stream stream) {
             var bytes = new BinaryReader(stream).ReadBytes((int)stream.Length);
-            Assert.Equal("RIFF", System.Text.Encoding.ASCII.GetString(bytes, 0, 4));
-            Assert.Equal("WAVE", System.Text.Encoding.ASCII.GetString(bytes, 8, 4));
-            Assert.Equal(bytes.Length, System.BitConverter.ToInt32(bytes, 4) + 8);
+            Assert.Equal("RIFF", Encoding.ASCII.GetString(bytes, 0, 4));
+            Assert.Equal("WAVE", Encoding.ASCII.GetString(bytes, 8, 4));
+            Assert.Equal(bytes.Length, BitConverter.ToInt32(bytes, 4) + 8);
         }
 
         [Fact]
